@@ -1,0 +1,80 @@
+using System.Threading.Tasks;
+using Volo.Abp.Localization;
+using Volo.Abp.UI.Navigation;
+using Zalvotia.Ics.ZalveRel.Localization;
+
+namespace Zalvotia.Ics.ZalveRel.Web.Menus;
+
+public class ZalveRelMenuContributor : IMenuContributor
+{
+    /// <summary>
+    /// Only the main menu gets these items. Any other menu passes through unchanged.
+    /// </summary>
+    public async Task ConfigureMenuAsync(MenuConfigurationContext context)
+    {
+        if (context.Menu.Name == StandardMenus.Main)
+        {
+            await ConfigureMainMenuAsync(context);
+        }
+    }
+
+    private async Task ConfigureMainMenuAsync(MenuConfigurationContext context)
+    {
+        var l = context.GetLocalizer<ZalveRelResource>();
+        // The group collects the entries, and each one is added only if its permission is granted.
+        var group = new ApplicationMenuItem("ZalveRel", l["Menu:ZalveRel"]);
+        // Each permission name matches its item name. Renaming one without the other shows or
+        // hides the wrong entry.
+        var PHCPileMenu = await context.IsGrantedAsync("ZalveRel.PHCPile");
+        if (PHCPileMenu)
+        {
+            group.AddItem(new ApplicationMenuItem(
+                name: "ZalveRel.PHCPile",
+                displayName: l["Menu:PHCPile"],
+                url: "/ZalveRel/Records/PHCPile"
+            ));
+        }
+        var PHCOrderMenu = await context.IsGrantedAsync("ZalveRel.PHCOrder");
+        if (PHCOrderMenu)
+        {
+            group.AddItem(new ApplicationMenuItem(
+                name: "ZalveRel.PHCOrder",
+                displayName: l["Menu:PHCOrder"],
+                url: "/ZalveRel/Records/PHCOrder"
+            ));
+        }
+        var PHCSteamingDataMenu = await context.IsGrantedAsync("ZalveRel.PHCSteamingData");
+        if (PHCSteamingDataMenu)
+        {
+            group.AddItem(new ApplicationMenuItem(
+                name: "ZalveRel.PHCSteamingData",
+                displayName: l["Menu:PHCSteamingData"],
+                url: "/ZalveRel/Datas/PHCSteamingData"
+            ));
+        }
+        var PHCStretchDataMenu = await context.IsGrantedAsync("ZalveRel.PHCStretchData");
+        if (PHCStretchDataMenu)
+        {
+            group.AddItem(new ApplicationMenuItem(
+                name: "ZalveRel.PHCStretchData",
+                displayName: l["Menu:PHCStretchData"],
+                url: "/ZalveRel/Datas/PHCStretchData"
+            ));
+        }
+        var PHCStretchClientMenu = await context.IsGrantedAsync("ZalveRel.PHCStretchClient");
+        if (PHCStretchClientMenu)
+        {
+            group.AddItem(new ApplicationMenuItem(
+                name: "ZalveRel.PHCStretchClient",
+                displayName: l["Menu:PHCStretchClient"],
+                url: "/ZalveRel/Datas/PHCStretchClient"
+            ));
+        }
+        // If the user is granted none of the permissions, the empty group is left out so it does
+        // not appear as a blank heading.
+        if (group.Items.Count > 0)
+        {
+            context.Menu.AddItem(group);
+        }
+    }
+}
