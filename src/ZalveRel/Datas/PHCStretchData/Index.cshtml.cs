@@ -3,8 +3,6 @@ using Microsoft.AspNetCore.Mvc;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using System.ComponentModel.DataAnnotations;
-using Zalvotia.Ics.ZalveRel.Enums;
-using Zalvotia.Ics.ZalveRel.Web.Shared;
 using System.ComponentModel.DataAnnotations.Schema;
 using Volo.Abp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Form;
 using Microsoft.AspNetCore.Authorization;

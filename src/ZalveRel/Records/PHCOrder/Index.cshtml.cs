@@ -1,7 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
-using Zalvotia.Ics.ZalveRel.Web.Shared;
 
 namespace Zalvotia.Ics.ZalveRel.Web.Pages.ZalveRel.Records.PHCOrder
 {

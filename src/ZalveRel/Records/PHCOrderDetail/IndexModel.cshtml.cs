@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using Zalvotia.Ics.ZalveRel.Records;
 using Zalvotia.Ics.ZalveRel.Records.Dtos;
-using Zalvotia.Ics.ZalveRel.Web.Shared;
 using Microsoft.AspNetCore.Mvc;
 
 namespace Zalvotia.Ics.ZalveRel.Web.Pages.ZalveRel.Records.PHCOrderDetail

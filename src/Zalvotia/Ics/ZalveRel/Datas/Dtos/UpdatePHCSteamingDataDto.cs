@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.ZalveRel.Datas.Dtos;
+
+public class UpdatePHCSteamingDataDto : CreatePHCSteamingDataDto
+{
+}
