@@ -4,10 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Json;
+using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Xunit;
 
 namespace Zalvotia.Ics.ZalveRel.Web.Tests;
 
@@ -30,18 +33,34 @@ public class ZalveRelFactory : WebApplicationFactory<Program>
 
     /// <summary>
     /// Opens a modal page and posts its form as a browser would: the inputs it shows, its
-    /// antiforgery token among them, with the given values put in.
+    /// antiforgery token among them, with the given view model fields put in.
     /// </summary>
     public static async Task<HttpResponseMessage> PostModalAsync(
-        HttpClient client, string url, params (string Name, string Value)[] values)
+        HttpClient client, string url, params (string Name, string Value)[] fields)
     {
         var html = await client.GetStringAsync(url);
         var form = Regex.Matches(html, "<input[^>]*?name=\"([^\"]+)\"[^>]*?value=\"([^\"]*)\"")
             .ToDictionary(match => match.Groups[1].Value, match => WebUtility.HtmlDecode(match.Groups[2].Value));
-        foreach (var (name, value) in values)
+        foreach (var (name, value) in fields)
         {
-            form[name] = value;
+            form["ViewModel." + name] = value;
         }
         return await client.PostAsync(url, new FormUrlEncodedContent(form));
+    }
+
+    public static async Task<JsonElement[]> GetListAsync(HttpClient client, string url)
+    {
+        return (await client.GetFromJsonAsync<JsonElement>(url)).EnumerateArray().ToArray();
+    }
+
+    /// <summary>
+    /// Asserts that a record read back from a list endpoint carries the posted fields.
+    /// </summary>
+    public static void AssertCarries(JsonElement record, (string Name, string Value)[] fields)
+    {
+        foreach (var (name, value) in fields)
+        {
+            Assert.Equal(value, record.GetProperty(JsonNamingPolicy.CamelCase.ConvertName(name)).ToString());
+        }
     }
 }
