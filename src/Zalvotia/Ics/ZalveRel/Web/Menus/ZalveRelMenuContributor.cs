@@ -25,8 +25,7 @@ public class ZalveRelMenuContributor : IMenuContributor
         var group = new ApplicationMenuItem("ZalveRel", l["Menu:ZalveRel"]);
         // Each permission name matches its item name. Renaming one without the other shows or
         // hides the wrong entry.
-        var PHCPileMenu = await context.IsGrantedAsync("ZalveRel.PHCPile");
-        if (PHCPileMenu)
+        if (await context.IsGrantedAsync("ZalveRel.PHCPile"))
         {
             group.AddItem(new ApplicationMenuItem(
                 name: "ZalveRel.PHCPile",
@@ -34,8 +33,7 @@ public class ZalveRelMenuContributor : IMenuContributor
                 url: "/ZalveRel/Records/PHCPile"
             ));
         }
-        var PHCOrderMenu = await context.IsGrantedAsync("ZalveRel.PHCOrder");
-        if (PHCOrderMenu)
+        if (await context.IsGrantedAsync("ZalveRel.PHCOrder"))
         {
             group.AddItem(new ApplicationMenuItem(
                 name: "ZalveRel.PHCOrder",
@@ -43,8 +41,7 @@ public class ZalveRelMenuContributor : IMenuContributor
                 url: "/ZalveRel/Records/PHCOrder"
             ));
         }
-        var PHCSteamingDataMenu = await context.IsGrantedAsync("ZalveRel.PHCSteamingData");
-        if (PHCSteamingDataMenu)
+        if (await context.IsGrantedAsync("ZalveRel.PHCSteamingData"))
         {
             group.AddItem(new ApplicationMenuItem(
                 name: "ZalveRel.PHCSteamingData",
@@ -52,8 +49,7 @@ public class ZalveRelMenuContributor : IMenuContributor
                 url: "/ZalveRel/Datas/PHCSteamingData"
             ));
         }
-        var PHCStretchDataMenu = await context.IsGrantedAsync("ZalveRel.PHCStretchData");
-        if (PHCStretchDataMenu)
+        if (await context.IsGrantedAsync("ZalveRel.PHCStretchData"))
         {
             group.AddItem(new ApplicationMenuItem(
                 name: "ZalveRel.PHCStretchData",
@@ -61,8 +57,7 @@ public class ZalveRelMenuContributor : IMenuContributor
                 url: "/ZalveRel/Datas/PHCStretchData"
             ));
         }
-        var PHCStretchClientMenu = await context.IsGrantedAsync("ZalveRel.PHCStretchClient");
-        if (PHCStretchClientMenu)
+        if (await context.IsGrantedAsync("ZalveRel.PHCStretchClient"))
         {
             group.AddItem(new ApplicationMenuItem(
                 name: "ZalveRel.PHCStretchClient",
