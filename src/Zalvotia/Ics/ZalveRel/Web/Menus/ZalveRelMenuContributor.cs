@@ -22,13 +22,13 @@ public class ZalveRelMenuContributor : IMenuContributor
     {
         var l = context.GetLocalizer<ZalveRelResource>();
         // The group collects the entries, and each one is added only if its permission is granted.
-        var group = new ApplicationMenuItem("ZalveRel", l["Menu:ZalveRel"]);
+        var group = new ApplicationMenuItem(ZalveRelMenus.Prefix, l["Menu:ZalveRel"]);
         // Each permission name matches its item name. Renaming one without the other shows or
         // hides the wrong entry.
         if (await context.IsGrantedAsync("ZalveRel.PHCPile"))
         {
             group.AddItem(new ApplicationMenuItem(
-                name: "ZalveRel.PHCPile",
+                name: ZalveRelMenus.PHCPile,
                 displayName: l["Menu:PHCPile"],
                 url: "/ZalveRel/Records/PHCPile"
             ));
@@ -36,7 +36,7 @@ public class ZalveRelMenuContributor : IMenuContributor
         if (await context.IsGrantedAsync("ZalveRel.PHCOrder"))
         {
             group.AddItem(new ApplicationMenuItem(
-                name: "ZalveRel.PHCOrder",
+                name: ZalveRelMenus.PHCOrder,
                 displayName: l["Menu:PHCOrder"],
                 url: "/ZalveRel/Records/PHCOrder"
             ));
@@ -44,7 +44,7 @@ public class ZalveRelMenuContributor : IMenuContributor
         if (await context.IsGrantedAsync("ZalveRel.PHCSteamingData"))
         {
             group.AddItem(new ApplicationMenuItem(
-                name: "ZalveRel.PHCSteamingData",
+                name: ZalveRelMenus.PHCSteamingData,
                 displayName: l["Menu:PHCSteamingData"],
                 url: "/ZalveRel/Datas/PHCSteamingData"
             ));
@@ -52,7 +52,7 @@ public class ZalveRelMenuContributor : IMenuContributor
         if (await context.IsGrantedAsync("ZalveRel.PHCStretchData"))
         {
             group.AddItem(new ApplicationMenuItem(
-                name: "ZalveRel.PHCStretchData",
+                name: ZalveRelMenus.PHCStretchData,
                 displayName: l["Menu:PHCStretchData"],
                 url: "/ZalveRel/Datas/PHCStretchData"
             ));
@@ -60,7 +60,7 @@ public class ZalveRelMenuContributor : IMenuContributor
         if (await context.IsGrantedAsync("ZalveRel.PHCStretchClient"))
         {
             group.AddItem(new ApplicationMenuItem(
-                name: "ZalveRel.PHCStretchClient",
+                name: ZalveRelMenus.PHCStretchClient,
                 displayName: l["Menu:PHCStretchClient"],
                 url: "/ZalveRel/Datas/PHCStretchClient"
             ));
