@@ -10,7 +10,7 @@ using Microsoft.AspNetCore.Authorization;
 namespace Zalvotia.Ics.ZalveRel.Web.Pages.ZalveRel.Datas.PHCStretchData
 {
     /// <summary>
-    /// List page; the grid and the filter on tube code are presumably driven by script, since GET
+    /// List page; the grid and the filter on tube code are driven by the page's script, since GET
     /// loads nothing.
     /// </summary>
     public class IndexModel : ZalveRelPageModel
